@@ -1,0 +1,6 @@
+namespace valdaTec
+{
+    public class AssemblySpec
+    {
+    }
+}
