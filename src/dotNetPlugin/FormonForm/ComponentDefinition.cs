@@ -4,7 +4,7 @@ namespace valdaTec
     public delegate void FocusMainFormCallback();
     public delegate bool UpdateMeasurementCallback(MeasurementData msrmntDetails);
     public delegate void GetSelectedDrawingsCallback(string[] drawings);
-    public delegate string[] CreateBOQsFromMeasurementsCallback(MeasurementData[] msrmntId);
+    public delegate string[] CreateBOQsFromMeasurementsCallback(MeasurementData[] msrmnts);
     public delegate void TrackSyncProgressCallback(int totElements, int curElement);
     public delegate void GarbageCollect();//garbage collection
     public delegate void UpdateAssemblyParametersValuesCallback(AssemblySpec assembly);//update calculation of parameters
